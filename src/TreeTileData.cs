@@ -19,8 +19,8 @@ namespace ImagePyramidConverter
             {
                 numTiles += (int)Math.Pow(4, i);
             }
-            int number2 = numTiles + row * repeat + column;
-            treeTileData[number2] = this;
+            int index = numTiles + row * repeat + column;
+            treeTileData[index] = this;
 
             if (level < maxDepth)
             {
